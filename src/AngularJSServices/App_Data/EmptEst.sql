@@ -1,0 +1,1 @@
+CREATE TABLE EmptEst (EmpName text, EmpAddress text, EmpSalary int);
