@@ -18,7 +18,7 @@ namespace AngularJSServices
         [WebMethod]
         public void GetAllEmployees()
         {
-            List<Employee> Employees = new List<Employee>();
+            List<Employee> employees = new List<Employee>();
             string connectionString = ConfigurationManager.ConnectionStrings["Test"].ConnectionString;
             using (SqlConnection con = new SqlConnection(connectionString))
             {
@@ -31,12 +31,12 @@ namespace AngularJSServices
                     employee.EmpName = dr["EmpName"].ToString();
                     employee.EmpAddress = dr["EmpAddress"].ToString();
                     employee.EmpSalary = Convert.ToInt32(dr["EmpSalary"]);
-                    Employees.Add(employee);
+                    employees.Add(employee);
                 }
             }
 
             JavaScriptSerializer js = new JavaScriptSerializer();
-            Context.Response.Write(js.Serialize(Employees));
+            Context.Response.Write(js.Serialize(employees));
         }
     }
 }
